@@ -82,14 +82,14 @@ public sealed class MumbleSerializer : TypeModel
             // Written even when zero. The field has no Specified flag, so a channel id of 0 is
             // still sent: header 0x08, then value 0x00.
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         // An optional field is written only when its Specified flag is set. A false value that was
         // explicitly set is therefore still sent, and presence survives a round trip.
         if(obj.inherit_aclsSpecified)        {
             bool value = obj.inherit_acls;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         {
@@ -148,7 +148,7 @@ public sealed class MumbleSerializer : TypeModel
         // order matters only for byte-exact output.
         if(obj.querySpecified)        {
             bool value = obj.query;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         // Unknown fields captured when this object was read are written after the known ones. A
@@ -238,22 +238,22 @@ public sealed class MumbleSerializer : TypeModel
         // unknown fields, which may be zero bytes.
         if(obj.apply_hereSpecified)        {
             bool value = obj.apply_here;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.apply_subsSpecified)        {
             bool value = obj.apply_subs;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.inheritedSpecified)        {
             bool value = obj.inherited;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.user_idSpecified)        {
             uint value = obj.user_id;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         // A string is written only when both its flag is set and the value is non-null. A set flag
@@ -267,12 +267,12 @@ public sealed class MumbleSerializer : TypeModel
         // bytes.
         if(obj.grantSpecified)        {
             uint value = obj.grant;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.denySpecified)        {
             uint value = obj.deny;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -334,17 +334,17 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.inheritedSpecified)        {
             bool value = obj.inherited;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.inheritSpecified)        {
             bool value = obj.inherit;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.inheritableSpecified)        {
             bool value = obj.inheritable;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         {
@@ -360,7 +360,7 @@ public sealed class MumbleSerializer : TypeModel
                     {
                         // Values of 128 or more need two or more varint bytes. For example, 300 is
                         // written as 0xAC 0x02.
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -378,7 +378,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -396,7 +396,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -457,7 +457,7 @@ public sealed class MumbleSerializer : TypeModel
                     // HasSubValue stays true until the packed block's length is used up. For
                     // example, a block of length 3 holding 1, 2 and 3 gives three passes, one byte
                     // each.
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.add ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -477,7 +477,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.remove ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -497,7 +497,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.inherited_members ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -558,7 +558,7 @@ public sealed class MumbleSerializer : TypeModel
                     {
                         // celt_versions are signed int32 written as plain varints, so a negative
                         // entry takes ten bytes.
-                        int item = enumerator.Current; ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                        int item = enumerator.Current; ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteInt32(item, dest);
                     }
                 }
@@ -569,7 +569,7 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.opusSpecified)        {
             bool value = obj.opus;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -620,7 +620,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.celt_versions ?? new List<int>()).Add(source.ReadInt32());
                     }
@@ -668,7 +668,7 @@ public sealed class MumbleSerializer : TypeModel
         // The query flag is written after all bans. Readers accept fields in any order.
         if(obj.querySpecified)        {
             bool value = obj.query;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -721,7 +721,7 @@ public sealed class MumbleSerializer : TypeModel
         {
             // mask is always written, even when it is 0. It has no Specified flag.
             uint value = obj.mask;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.nameSpecified && obj.name != null)        {
@@ -748,7 +748,7 @@ public sealed class MumbleSerializer : TypeModel
         // duration is an unsigned varint. 0 is a valid value and is still sent when flagged.
         if(obj.durationSpecified)        {
             uint value = obj.duration;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -810,7 +810,7 @@ public sealed class MumbleSerializer : TypeModel
         {
             // Always written, even when zero. ChannelRemove has no other fields.
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -845,12 +845,12 @@ public sealed class MumbleSerializer : TypeModel
         // for reference types.
         if(obj.channel_idSpecified)        {
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.parentSpecified)        {
             uint value = obj.parent;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.nameSpecified && obj.name != null)        {
@@ -869,7 +869,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -894,7 +894,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -912,7 +912,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -923,14 +923,14 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.temporarySpecified)        {
             bool value = obj.temporary;
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.positionSpecified)        {
             // A negative int32 is written as a sign-extended 64-bit varint, so a position of -1
             // takes ten bytes, while 0 to 127 take one.
             int value = obj.position;
-            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // The hash is written as raw bytes, and only when flagged and non-null.
@@ -975,7 +975,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.links ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -999,7 +999,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.links_add ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -1019,7 +1019,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.links_remove ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -1057,23 +1057,23 @@ public sealed class MumbleSerializer : TypeModel
             // alpha, beta and prefer_alpha are always written, even at 0 or false. Each costs at
             // least two bytes.
             int value = obj.alpha;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         {
             int value = obj.beta;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         {
             bool value = obj.prefer_alpha;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         // Only opus has a presence flag in CodecVersion.
         if(obj.opusSpecified)        {
             bool value = obj.opus;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1125,12 +1125,12 @@ public sealed class MumbleSerializer : TypeModel
         // action string if present.
         if(obj.sessionSpecified)        {
             uint value = obj.session;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.channel_idSpecified)        {
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         // action has no flag and is written whenever it is non-null.
@@ -1191,12 +1191,12 @@ public sealed class MumbleSerializer : TypeModel
         // number, including 3, is sent as given.
         if(obj.contextSpecified)        {
             uint value = obj.context;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.operationSpecified)        {
             global::MumbleProto.ContextActionModify.Operation value = obj.operation;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             // The enum is mapped to a fixed wire number, not cast. A value outside the named
             // members throws before any bytes are written for it.
             switch (value)
@@ -1251,7 +1251,7 @@ public sealed class MumbleSerializer : TypeModel
     {
         // A standalone enum is written as field 1 holding the mapped number. For example, User
         // becomes header 0x08 followed by 0x04.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
         // Context uses 1, 2 and 4 on the wire, not 0, 1 and 2. A value of 3 is not a member, so it
@@ -1282,7 +1282,7 @@ public sealed class MumbleSerializer : TypeModel
     private static void Write(global::MumbleProto.ContextActionModify.Operation obj, ProtoWriter dest)
     {
         // Same framing as the Context writer: field 1, then the mapped number.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
         // Add maps to 0, which is also the wire default. An explicitly set Add is still written,
@@ -1383,17 +1383,17 @@ public sealed class MumbleSerializer : TypeModel
         // permission, channel_id and session are all optional unsigned varints.
         if(obj.permissionSpecified)        {
             uint value = obj.permission;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.channel_idSpecified)        {
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.sessionSpecified)        {
             uint value = obj.session;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.reasonSpecified && obj.reason != null)        {
@@ -1403,7 +1403,7 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.typeSpecified)        {
             global::MumbleProto.PermissionDenied.DenyType value = obj.type;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             // DenyType names map in declaration order to 0 through 10. A value outside those names
             // throws.
             switch (value)
@@ -1483,7 +1483,7 @@ public sealed class MumbleSerializer : TypeModel
     private static void Write(global::MumbleProto.PermissionDenied.DenyType obj, ProtoWriter dest)
     {
         // Standalone DenyType uses field 1, like the other enum writers.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
         case global::MumbleProto.PermissionDenied.DenyType.Text: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -1537,18 +1537,18 @@ public sealed class MumbleSerializer : TypeModel
         // All three PermissionQuery fields are optional.
         if(obj.channel_idSpecified)        {
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.permissionsSpecified)        {
             uint value = obj.permissions;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         // flush is an explicitly flagged bool, so false can still be sent.
         if(obj.flushSpecified)        {
             bool value = obj.flush;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1591,38 +1591,38 @@ public sealed class MumbleSerializer : TypeModel
         // The timestamp is a 64-bit unsigned varint. Values of 2^63 or more take ten bytes.
         if(obj.timestampSpecified)        {
             ulong value = obj.timestamp;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt64(value, dest);
         }
         // The packet counters are 32-bit unsigned varints, each written only when flagged.
         if(obj.goodSpecified)        {
             uint value = obj.good;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.lateSpecified)        {
             uint value = obj.late;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.lostSpecified)        {
             uint value = obj.lost;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.resyncSpecified)        {
             uint value = obj.resync;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.udp_packetsSpecified)        {
             uint value = obj.udp_packets;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.tcp_packetsSpecified)        {
             uint value = obj.tcp_packets;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.udp_ping_avgSpecified)        {
@@ -1747,7 +1747,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -1798,7 +1798,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.ids ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -1832,7 +1832,7 @@ public sealed class MumbleSerializer : TypeModel
         // type is mapped to 0 through 8. Any other value throws before the reason is written.
         if(obj.typeSpecified)        {
             global::MumbleProto.Reject.RejectType value = obj.type;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
             // None maps to 0. An explicitly set None is still written when flagged.
@@ -1885,7 +1885,7 @@ public sealed class MumbleSerializer : TypeModel
     private static void Write(global::MumbleProto.Reject.RejectType obj, ProtoWriter dest)
     {
         // Standalone RejectType uses field 1.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
         case global::MumbleProto.Reject.RejectType.None: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -1943,7 +1943,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -1961,7 +1961,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -1979,7 +1979,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -2012,7 +2012,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.session_texture ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -2033,7 +2033,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.session_comment ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -2054,7 +2054,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.channel_description ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -2075,7 +2075,7 @@ public sealed class MumbleSerializer : TypeModel
         // Every ServerConfig field is optional and is written only when flagged.
         if(obj.max_bandwidthSpecified)        {
             uint value = obj.max_bandwidth;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.welcome_textSpecified && obj.welcome_text != null)        {
@@ -2085,18 +2085,18 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.allow_htmlSpecified)        {
             bool value = obj.allow_html;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.message_lengthSpecified)        {
             uint value = obj.message_length;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         // image_message_length is an unsigned varint, so large limits take up to five bytes.
         if(obj.image_message_lengthSpecified)        {
             uint value = obj.image_message_length;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -2149,12 +2149,12 @@ public sealed class MumbleSerializer : TypeModel
         // session is flagged here. In UserRemove, by contrast, it is always written.
         if(obj.sessionSpecified)        {
             uint value = obj.session;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.max_bandwidthSpecified)        {
             uint value = obj.max_bandwidth;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.welcome_textSpecified && obj.welcome_text != null)        {
@@ -2165,7 +2165,7 @@ public sealed class MumbleSerializer : TypeModel
         // permissions is 64-bit, unlike the 32-bit permissions in PermissionQuery.
         if(obj.permissionsSpecified)        {
             ulong value = obj.permissions;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt64(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -2215,17 +2215,17 @@ public sealed class MumbleSerializer : TypeModel
         // version is an unsigned varint. Any 32-bit value is accepted.
         if(obj.versionSpecified)        {
             uint value = obj.version;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.positionalSpecified)        {
             bool value = obj.positional;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.push_to_talkSpecified)        {
             bool value = obj.push_to_talk;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -2266,7 +2266,7 @@ public sealed class MumbleSerializer : TypeModel
         // actor is optional. The target lists may be empty, in which case they write nothing.
         if(obj.actorSpecified)        {
             uint value = obj.actor;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         {
@@ -2280,7 +2280,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -2298,7 +2298,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -2316,7 +2316,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -2361,7 +2361,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.session ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -2381,7 +2381,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.channel_id ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -2401,7 +2401,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.tree_id ?? new List<uint>()).Add(source.ReadUInt32());
                     }
@@ -2518,7 +2518,7 @@ public sealed class MumbleSerializer : TypeModel
         {
             // user_id is always written, even as 0. The other User fields are optional.
             uint value = obj.user_id;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.nameSpecified && obj.name != null)        {
@@ -2534,7 +2534,7 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.last_channelSpecified)        {
             uint value = obj.last_channel;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -2583,12 +2583,12 @@ public sealed class MumbleSerializer : TypeModel
             // session is always written in UserRemove. It carries no flag, unlike the other
             // fields.
             uint value = obj.session;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.actorSpecified)        {
             uint value = obj.actor;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.reasonSpecified && obj.reason != null)        {
@@ -2599,7 +2599,7 @@ public sealed class MumbleSerializer : TypeModel
         // ban is a flagged bool, so an explicit false is still sent.
         if(obj.banSpecified)        {
             bool value = obj.ban;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -2648,12 +2648,12 @@ public sealed class MumbleSerializer : TypeModel
         // written, so a partial update carries just the changed fields.
         if(obj.sessionSpecified)        {
             uint value = obj.session;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.actorSpecified)        {
             uint value = obj.actor;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.nameSpecified && obj.name != null)        {
@@ -2663,37 +2663,37 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.user_idSpecified)        {
             uint value = obj.user_id;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.channel_idSpecified)        {
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.muteSpecified)        {
             bool value = obj.mute;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.deafSpecified)        {
             bool value = obj.deaf;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.suppressSpecified)        {
             bool value = obj.suppress;
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.self_muteSpecified)        {
             bool value = obj.self_mute;
-            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.self_deafSpecified)        {
             bool value = obj.self_deaf;
-            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         // The texture is raw bytes, written only when flagged and non-null.
@@ -2740,12 +2740,12 @@ public sealed class MumbleSerializer : TypeModel
         // not fit in seven bits, so fields 16 to 19 cost one more byte each than fields 1 to 15.
         if(obj.priority_speakerSpecified)        {
             bool value = obj.priority_speaker;
-            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.recordingSpecified)        {
             bool value = obj.recording;
-            ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -2859,12 +2859,12 @@ public sealed class MumbleSerializer : TypeModel
         if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UserStats)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserStats), obj.GetType());}
         if(obj.sessionSpecified)        {
             uint value = obj.session;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.stats_onlySpecified)        {
             bool value = obj.stats_only;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         {
@@ -2905,12 +2905,12 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.udp_packetsSpecified)        {
             uint value = obj.udp_packets;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.tcp_packetsSpecified)        {
             uint value = obj.tcp_packets;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.udp_ping_avgSpecified)        {
@@ -2952,7 +2952,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        int item = enumerator.Current; ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                        int item = enumerator.Current; ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteInt32(item, dest);
                     }
                 }
@@ -2969,28 +2969,28 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.bandwidthSpecified)        {
             uint value = obj.bandwidth;
-            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         // onlinesecs and idlesecs are unsigned 32-bit counts of seconds.
         if(obj.onlinesecsSpecified)        {
             uint value = obj.onlinesecs;
-            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.idlesecsSpecified)        {
             uint value = obj.idlesecs;
-            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.strong_certificateSpecified)        {
             bool value = obj.strong_certificate;
-            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.opusSpecified)        {
             bool value = obj.opus;
-            ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -3101,7 +3101,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.celt_versions ?? new List<int>()).Add(source.ReadInt32());
                     }
@@ -3153,22 +3153,22 @@ public sealed class MumbleSerializer : TypeModel
         // The four counters are optional unsigned varints, each written only when flagged.
         if(obj.goodSpecified)        {
             uint value = obj.good;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.lateSpecified)        {
             uint value = obj.late;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.lostSpecified)        {
             uint value = obj.lost;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.resyncSpecified)        {
             uint value = obj.resync;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -3220,7 +3220,7 @@ public sealed class MumbleSerializer : TypeModel
         // version is an unsigned varint. release, os and os_version are optional strings.
         if(obj.versionSpecified)        {
             uint value = obj.version;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.releaseSpecified && obj.release != null)        {
@@ -3281,7 +3281,7 @@ public sealed class MumbleSerializer : TypeModel
         // id is optional. The targets follow as repeated sub-messages under field 2.
         if(obj.idSpecified)        {
             uint value = obj.id;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         {
@@ -3358,7 +3358,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     while (enumerator.MoveNext())
                     {
-                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                        uint item = enumerator.Current; ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         ProtoWriter.WriteUInt32(item, dest);
                     }
                 }
@@ -3369,7 +3369,7 @@ public sealed class MumbleSerializer : TypeModel
         }
         if(obj.channel_idSpecified)        {
             uint value = obj.channel_id;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(value, dest);
         }
         if(obj.groupSpecified && obj.group != null)        {
@@ -3380,12 +3380,12 @@ public sealed class MumbleSerializer : TypeModel
         // links and children are flagged bools, so an explicit false is still sent.
         if(obj.linksSpecified)        {
             bool value = obj.links;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         if(obj.childrenSpecified)        {
             bool value = obj.children;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -3412,7 +3412,7 @@ public sealed class MumbleSerializer : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
                         (obj.session ?? new List<uint>()).Add(source.ReadUInt32());
                     }
