@@ -11,8 +11,9 @@ byte[] Write(object message)
 {
     var stream = new MemoryStream();
     serializer.Serialize(stream, message);
-    Console.WriteLine($"{message.GetType().Name} bytes: {BitConverter.ToString(stream.ToArray()).Replace("-", " ")}");
-    return stream.ToArray();
+    byte[] bytes = stream.ToArray();
+    Console.WriteLine($"{message.GetType().Name} bytes: {BitConverter.ToString(bytes).Replace("-", " ")}");
+    return bytes;
 }
 
 T Read<T>(byte[] bytes) => (T)serializer.Deserialize(new MemoryStream(bytes), null, typeof(T));
