@@ -187,7 +187,7 @@ public sealed class MumbleSerializer : TypeModel
             case 3:
                 {
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.ACL(), source);
-                    List<global::MumbleProto.ACL.ChanGroup> list = obj.groups; if(list == null) list = new System.Collections.Generic.List<global::MumbleProto.ACL.ChanGroup>();
+                    List<global::MumbleProto.ACL.ChanGroup> list = obj.groups; if(list == null) obj.groups = list = new System.Collections.Generic.List<global::MumbleProto.ACL.ChanGroup>();
                     // Remembers the field number, so the loop below stops at the first header with
                     // a different number.
                     int field = source.FieldNumber;
@@ -205,7 +205,7 @@ public sealed class MumbleSerializer : TypeModel
             case 4:
                 {
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.ACL(), source);
-                    List<global::MumbleProto.ACL.ChanACL> list = obj.acls; if(list == null) list = new System.Collections.Generic.List<global::MumbleProto.ACL.ChanACL>();
+                    List<global::MumbleProto.ACL.ChanACL> list = obj.acls; if(list == null) obj.acls = list = new System.Collections.Generic.List<global::MumbleProto.ACL.ChanACL>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -446,7 +446,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.add ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.add ?? (obj.add = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -459,7 +459,7 @@ public sealed class MumbleSerializer : TypeModel
                     // each.
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.add ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.add ?? (obj.add = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -471,7 +471,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.remove ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.remove ?? (obj.remove = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -479,7 +479,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.remove ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.remove ?? (obj.remove = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -491,7 +491,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.inherited_members ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.inherited_members ?? (obj.inherited_members = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -499,7 +499,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.inherited_members ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.inherited_members ?? (obj.inherited_members = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -597,7 +597,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.Authenticate(), source);
                     // Tokens repeat under field 3 and are read one string per header. Consecutive
                     // headers with the same number are read in this one pass.
-                    List<string> list = obj.tokens; if(list == null) list = new System.Collections.Generic.List<string>();
+                    List<string> list = obj.tokens; if(list == null) obj.tokens = list = new System.Collections.Generic.List<string>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -614,7 +614,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.celt_versions ?? new List<int>()).Add(source.ReadInt32());
+                        (obj.celt_versions ?? (obj.celt_versions = new List<int>())).Add(source.ReadInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -622,7 +622,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.celt_versions ?? new List<int>()).Add(source.ReadInt32());
+                        (obj.celt_versions ?? (obj.celt_versions = new List<int>())).Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -686,7 +686,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.BanList(), source);
                     // Bans repeat under field 1. Each one is read with a fresh, length-bounded
                     // sub-item.
-                    List<global::MumbleProto.BanList.BanEntry> list = obj.bans; if(list == null) list = new System.Collections.Generic.List<global::MumbleProto.BanList.BanEntry>();
+                    List<global::MumbleProto.BanList.BanEntry> list = obj.bans; if(list == null) obj.bans = list = new System.Collections.Generic.List<global::MumbleProto.BanList.BanEntry>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -969,7 +969,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.links ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.links ?? (obj.links = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -977,7 +977,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.links ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.links ?? (obj.links = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -993,7 +993,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.links_add ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.links_add ?? (obj.links_add = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -1001,7 +1001,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.links_add ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.links_add ?? (obj.links_add = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -1013,7 +1013,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.links_remove ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.links_remove ?? (obj.links_remove = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -1021,7 +1021,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.links_remove ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.links_remove ?? (obj.links_remove = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -1792,7 +1792,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.ids ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.ids ?? (obj.ids = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -1800,7 +1800,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.ids ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.ids ?? (obj.ids = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -1810,7 +1810,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.QueryUsers(), source);
                     // Names are read one string per header. Consecutive field 2 headers are
                     // consumed in one pass.
-                    List<string> list = obj.names; if(list == null) list = new System.Collections.Generic.List<string>();
+                    List<string> list = obj.names; if(list == null) obj.names = list = new System.Collections.Generic.List<string>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -2006,7 +2006,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.session_texture ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session_texture ?? (obj.session_texture = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -2014,7 +2014,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.session_texture ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session_texture ?? (obj.session_texture = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -2027,7 +2027,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.session_comment ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session_comment ?? (obj.session_comment = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -2035,7 +2035,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.session_comment ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session_comment ?? (obj.session_comment = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -2048,7 +2048,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.channel_description ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.channel_description ?? (obj.channel_description = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -2056,7 +2056,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.channel_description ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.channel_description ?? (obj.channel_description = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -2355,7 +2355,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.session ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session ?? (obj.session = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -2363,7 +2363,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.session ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session ?? (obj.session = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -2375,7 +2375,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.channel_id ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.channel_id ?? (obj.channel_id = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -2383,7 +2383,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.channel_id ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.channel_id ?? (obj.channel_id = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -2395,7 +2395,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.tree_id ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.tree_id ?? (obj.tree_id = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -2403,7 +2403,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.tree_id ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.tree_id ?? (obj.tree_id = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -2494,7 +2494,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.UserList(), source);
                     // Users repeat under field 1. Each is read into a fresh instance bounded by
                     // its length prefix.
-                    List<global::MumbleProto.UserList.User> list = obj.users; if(list == null) list = new System.Collections.Generic.List<global::MumbleProto.UserList.User>();
+                    List<global::MumbleProto.UserList.User> list = obj.users; if(list == null) obj.users = list = new System.Collections.Generic.List<global::MumbleProto.UserList.User>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -3016,7 +3016,7 @@ public sealed class MumbleSerializer : TypeModel
             case 3:
                 {
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.UserStats(), source);
-                    List<byte[]> list = obj.certificates; if(list == null) list = new System.Collections.Generic.List<byte[]>();
+                    List<byte[]> list = obj.certificates; if(list == null) obj.certificates = list = new System.Collections.Generic.List<byte[]>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -3095,7 +3095,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.celt_versions ?? new List<int>()).Add(source.ReadInt32());
+                        (obj.celt_versions ?? (obj.celt_versions = new List<int>())).Add(source.ReadInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -3103,7 +3103,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.celt_versions ?? new List<int>()).Add(source.ReadInt32());
+                        (obj.celt_versions ?? (obj.celt_versions = new List<int>())).Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -3327,7 +3327,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.VoiceTarget(), source);
                     // Targets repeat under field 2. Each is read into a fresh instance bounded by
                     // its length.
-                    List<global::MumbleProto.VoiceTarget.Target> list = obj.targets; if(list == null) list = new System.Collections.Generic.List<global::MumbleProto.VoiceTarget.Target>();
+                    List<global::MumbleProto.VoiceTarget.Target> list = obj.targets; if(list == null) obj.targets = list = new System.Collections.Generic.List<global::MumbleProto.VoiceTarget.Target>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -3406,7 +3406,7 @@ public sealed class MumbleSerializer : TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        (obj.session ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session ?? (obj.session = new List<uint>())).Add(source.ReadUInt32());
                     } while (source.TryReadFieldHeader(field));
                 }
                 else
@@ -3414,7 +3414,7 @@ public sealed class MumbleSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                     {
-                        (obj.session ?? new List<uint>()).Add(source.ReadUInt32());
+                        (obj.session ?? (obj.session = new List<uint>())).Add(source.ReadUInt32());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }

@@ -166,6 +166,11 @@ namespace MumbleProto.Tests
             Assert.Equal(5u, fromClient.good);
             Assert.Equal(3u, fromClient.late);
             Assert.Equal(new byte[] { 1, 2, 3 }, read.address);
+
+            // A list set to null is replaced by the list that was read: tokens "a", celt_versions 7
+            var authenticate = Decode("1A 01 61 20 07", new Authenticate { tokens = null, celt_versions = null });
+            Assert.Equal(new[] { "a" }, authenticate.tokens);
+            Assert.Equal(new[] { 7 }, authenticate.celt_versions);
         }
 
         [Fact]
