@@ -77,7 +77,7 @@ public sealed class MumbleSerializer : TypeModel
     {
         // The fields below belong to this exact class. A subclass instance is rejected rather than
         // written without its extra state.
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ACL)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ACL), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ACL)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ACL), obj.GetType());}
         {
             // Written even when zero. The field has no Specified flag, so a channel id of 0 is
             // still sent: header 0x08, then value 0x00.
@@ -233,7 +233,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ACL.ChanACL obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ACL.ChanACL)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ACL.ChanACL), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ACL.ChanACL)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ACL.ChanACL), obj.GetType());}
         // Every field of ChanACL is optional. An instance with no flags set writes only its
         // unknown fields, which may be zero bytes.
         if(obj.apply_hereSpecified)        {
@@ -324,7 +324,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ACL.ChanGroup obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ACL.ChanGroup)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ACL.ChanGroup), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ACL.ChanGroup)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ACL.ChanGroup), obj.GetType());}
         // name has no Specified flag. It is written whenever it is non-null, and an empty string
         // still writes a header and a zero length.
         if(obj.name != null)        {
@@ -514,7 +514,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.Authenticate obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.Authenticate)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Authenticate), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.Authenticate)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Authenticate), obj.GetType());}
         // Username and password are written only when both flagged and non-null. An instance that
         // never sets them sends neither field.
         if(obj.usernameSpecified && obj.username != null)        {
@@ -643,7 +643,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.BanList obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.BanList)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.BanList), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.BanList)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.BanList), obj.GetType());}
         {
             List<global::MumbleProto.BanList.BanEntry> list = obj.bans;
             if(list != null)
@@ -710,7 +710,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.BanList.BanEntry obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.BanList.BanEntry)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.BanList.BanEntry), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.BanList.BanEntry)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.BanList.BanEntry), obj.GetType());}
         // The address is written whenever the array is non-null. An empty array writes a header
         // and a zero length: two bytes, 0x0A 0x00.
         if(obj.address != null)        {
@@ -806,7 +806,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ChannelRemove obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ChannelRemove)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ChannelRemove), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ChannelRemove)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ChannelRemove), obj.GetType());}
         {
             // Always written, even when zero. ChannelRemove has no other fields.
             uint value = obj.channel_id;
@@ -840,7 +840,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ChannelState obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ChannelState)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ChannelState), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ChannelState)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ChannelState), obj.GetType());}
         // Every ChannelState field is optional. Each one is written only when flagged, or non-null
         // for reference types.
         if(obj.channel_idSpecified)        {
@@ -1052,7 +1052,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.CodecVersion obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.CodecVersion)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.CodecVersion), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.CodecVersion)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.CodecVersion), obj.GetType());}
         {
             // alpha, beta and prefer_alpha are always written, even at 0 or false. Each costs at
             // least two bytes.
@@ -1120,7 +1120,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ContextAction obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ContextAction)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ContextAction), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ContextAction)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ContextAction), obj.GetType());}
         // session and channel_id are each optional. An action with neither set still writes its
         // action string if present.
         if(obj.sessionSpecified)        {
@@ -1176,7 +1176,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ContextActionModify obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ContextActionModify)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ContextActionModify), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ContextActionModify)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ContextActionModify), obj.GetType());}
         if(obj.action != null)        {
             string value = obj.action;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -1326,7 +1326,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.CryptSetup obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.CryptSetup)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.CryptSetup), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.CryptSetup)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.CryptSetup), obj.GetType());}
         // key and the two nonces are raw bytes. Each is written only when flagged and non-null, so
         // a message can carry any subset of them.
         if(obj.keySpecified && obj.key != null)        {
@@ -1379,7 +1379,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.PermissionDenied obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.PermissionDenied)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.PermissionDenied), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.PermissionDenied)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.PermissionDenied), obj.GetType());}
         // permission, channel_id and session are all optional unsigned varints.
         if(obj.permissionSpecified)        {
             uint value = obj.permission;
@@ -1533,7 +1533,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.PermissionQuery obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.PermissionQuery)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.PermissionQuery), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.PermissionQuery)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.PermissionQuery), obj.GetType());}
         // All three PermissionQuery fields are optional.
         if(obj.channel_idSpecified)        {
             uint value = obj.channel_id;
@@ -1587,7 +1587,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.Ping obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.Ping)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Ping), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.Ping)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Ping), obj.GetType());}
         // The timestamp is a 64-bit unsigned varint. Values of 2^63 or more take ten bytes.
         if(obj.timestampSpecified)        {
             ulong value = obj.timestamp;
@@ -1735,7 +1735,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.QueryUsers obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.QueryUsers)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.QueryUsers), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.QueryUsers)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.QueryUsers), obj.GetType());}
         {
             // ids and names are parallel lists under fields 1 and 2. Each is written unpacked, one
             // header per item.
@@ -1828,7 +1828,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.Reject obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.Reject)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Reject), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.Reject)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Reject), obj.GetType());}
         // type is mapped to 0 through 8. Any other value throws before the reason is written.
         if(obj.typeSpecified)        {
             global::MumbleProto.Reject.RejectType value = obj.type;
@@ -1931,7 +1931,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.RequestBlob obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.RequestBlob)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.RequestBlob), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.RequestBlob)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.RequestBlob), obj.GetType());}
         {
             // The three lists are independent repeated fields, numbered 1 to 3. Each id is written
             // with its own header.
@@ -2071,7 +2071,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ServerConfig obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ServerConfig)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ServerConfig), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ServerConfig)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ServerConfig), obj.GetType());}
         // Every ServerConfig field is optional and is written only when flagged.
         if(obj.max_bandwidthSpecified)        {
             uint value = obj.max_bandwidth;
@@ -2145,7 +2145,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.ServerSync obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.ServerSync)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ServerSync), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.ServerSync)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.ServerSync), obj.GetType());}
         // session is flagged here. In UserRemove, by contrast, it is always written.
         if(obj.sessionSpecified)        {
             uint value = obj.session;
@@ -2211,7 +2211,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.SuggestConfig obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.SuggestConfig)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.SuggestConfig), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.SuggestConfig)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.SuggestConfig), obj.GetType());}
         // version is an unsigned varint. Any 32-bit value is accepted.
         if(obj.versionSpecified)        {
             uint value = obj.version;
@@ -2262,7 +2262,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.TextMessage obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.TextMessage)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.TextMessage), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.TextMessage)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.TextMessage), obj.GetType());}
         // actor is optional. The target lists may be empty, in which case they write nothing.
         if(obj.actorSpecified)        {
             uint value = obj.actor;
@@ -2423,7 +2423,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.UDPTunnel obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UDPTunnel)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UDPTunnel), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.UDPTunnel)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UDPTunnel), obj.GetType());}
         // The packet is written whenever it is non-null. An empty array still sends header 0x0A
         // and length 0x00.
         if(obj.packet != null)        {
@@ -2457,7 +2457,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.UserList obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UserList)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserList), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.UserList)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserList), obj.GetType());}
         {
             List<global::MumbleProto.UserList.User> list = obj.users;
             if(list != null)
@@ -2514,7 +2514,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.UserList.User obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UserList.User)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserList.User), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.UserList.User)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserList.User), obj.GetType());}
         {
             // user_id is always written, even as 0. The other User fields are optional.
             uint value = obj.user_id;
@@ -2578,7 +2578,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.UserRemove obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UserRemove)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserRemove), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.UserRemove)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserRemove), obj.GetType());}
         {
             // session is always written in UserRemove. It carries no flag, unlike the other
             // fields.
@@ -2643,7 +2643,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.UserState obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UserState)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserState), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.UserState)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserState), obj.GetType());}
         // Every UserState field is optional, with 19 fields in total. Only those flagged are
         // written, so a partial update carries just the changed fields.
         if(obj.sessionSpecified)        {
@@ -2856,7 +2856,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.UserStats obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UserStats)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserStats), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.UserStats)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserStats), obj.GetType());}
         if(obj.sessionSpecified)        {
             uint value = obj.session;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -3149,7 +3149,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.UserStats.Stats obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.UserStats.Stats)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserStats.Stats), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.UserStats.Stats)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.UserStats.Stats), obj.GetType());}
         // The four counters are optional unsigned varints, each written only when flagged.
         if(obj.goodSpecified)        {
             uint value = obj.good;
@@ -3216,7 +3216,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.Version obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.Version)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Version), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.Version)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.Version), obj.GetType());}
         // version is an unsigned varint. release, os and os_version are optional strings.
         if(obj.versionSpecified)        {
             uint value = obj.version;
@@ -3277,7 +3277,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.VoiceTarget obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.VoiceTarget)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.VoiceTarget), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.VoiceTarget)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.VoiceTarget), obj.GetType());}
         // id is optional. The targets follow as repeated sub-messages under field 2.
         if(obj.idSpecified)        {
             uint value = obj.id;
@@ -3347,7 +3347,7 @@ public sealed class MumbleSerializer : TypeModel
 
     private static void Write(global::MumbleProto.VoiceTarget.Target obj, ProtoWriter dest)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::MumbleProto.VoiceTarget.Target)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.VoiceTarget.Target), obj.GetType());}
+        if (obj.GetType() != typeof(global::MumbleProto.VoiceTarget.Target)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MumbleProto.VoiceTarget.Target), obj.GetType());}
         {
             // The session list is field 1, written unpacked, one header per id.
             List<uint> list = obj.session;
