@@ -1201,9 +1201,9 @@ public sealed class MumbleSerializer : TypeModel
             // members throws before any bytes are written for it.
             switch (value)
             {
-            case global::MumbleProto.ContextActionModify.Operation.Add: ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::MumbleProto.ContextActionModify.Operation.Remove: ProtoWriter.WriteInt32((int)1, dest); break;
-            default: ProtoWriter.ThrowEnumException(dest, (object)value); break;
+            case global::MumbleProto.ContextActionModify.Operation.Add: ProtoWriter.WriteInt32(0, dest); break;
+            case global::MumbleProto.ContextActionModify.Operation.Remove: ProtoWriter.WriteInt32(1, dest); break;
+            default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1256,10 +1256,10 @@ public sealed class MumbleSerializer : TypeModel
         {
         // Context uses 1, 2 and 4 on the wire, not 0, 1 and 2. A value of 3 is not a member, so it
         // throws here and again on read.
-        case global::MumbleProto.ContextActionModify.Context.Server: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::MumbleProto.ContextActionModify.Context.Channel: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::MumbleProto.ContextActionModify.Context.User: ProtoWriter.WriteInt32((int)4, dest); break;
-        default: ProtoWriter.ThrowEnumException(dest, (object)obj); break;
+        case global::MumbleProto.ContextActionModify.Context.Server: ProtoWriter.WriteInt32(1, dest); break;
+        case global::MumbleProto.ContextActionModify.Context.Channel: ProtoWriter.WriteInt32(2, dest); break;
+        case global::MumbleProto.ContextActionModify.Context.User: ProtoWriter.WriteInt32(4, dest); break;
+        default: ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
 
@@ -1287,9 +1287,9 @@ public sealed class MumbleSerializer : TypeModel
         {
         // Add maps to 0, which is also the wire default. An explicitly set Add is still written,
         // as the byte 0x00.
-        case global::MumbleProto.ContextActionModify.Operation.Add: ProtoWriter.WriteInt32((int)0, dest); break;
-        case global::MumbleProto.ContextActionModify.Operation.Remove: ProtoWriter.WriteInt32((int)1, dest); break;
-        default: ProtoWriter.ThrowEnumException(dest, (object)obj); break;
+        case global::MumbleProto.ContextActionModify.Operation.Add: ProtoWriter.WriteInt32(0, dest); break;
+        case global::MumbleProto.ContextActionModify.Operation.Remove: ProtoWriter.WriteInt32(1, dest); break;
+        default: ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
 
@@ -1408,18 +1408,18 @@ public sealed class MumbleSerializer : TypeModel
             // throws.
             switch (value)
             {
-            case global::MumbleProto.PermissionDenied.DenyType.Text: ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.Permission: ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.SuperUser: ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.ChannelName: ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.TextTooLong: ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.H9K: ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.TemporaryChannel: ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.MissingCertificate: ProtoWriter.WriteInt32((int)7, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.UserName: ProtoWriter.WriteInt32((int)8, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.ChannelFull: ProtoWriter.WriteInt32((int)9, dest); break;
-            case global::MumbleProto.PermissionDenied.DenyType.NestingLimit: ProtoWriter.WriteInt32((int)10, dest); break;
-            default: ProtoWriter.ThrowEnumException(dest, (object)value); break;
+            case global::MumbleProto.PermissionDenied.DenyType.Text: ProtoWriter.WriteInt32(0, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.Permission: ProtoWriter.WriteInt32(1, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.SuperUser: ProtoWriter.WriteInt32(2, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.ChannelName: ProtoWriter.WriteInt32(3, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.TextTooLong: ProtoWriter.WriteInt32(4, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.H9K: ProtoWriter.WriteInt32(5, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.TemporaryChannel: ProtoWriter.WriteInt32(6, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.MissingCertificate: ProtoWriter.WriteInt32(7, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.UserName: ProtoWriter.WriteInt32(8, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.ChannelFull: ProtoWriter.WriteInt32(9, dest); break;
+            case global::MumbleProto.PermissionDenied.DenyType.NestingLimit: ProtoWriter.WriteInt32(10, dest); break;
+            default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         // name is field 6 and is written after type. Readers accept any order.
@@ -1486,18 +1486,18 @@ public sealed class MumbleSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-        case global::MumbleProto.PermissionDenied.DenyType.Text: ProtoWriter.WriteInt32((int)0, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.Permission: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.SuperUser: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.ChannelName: ProtoWriter.WriteInt32((int)3, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.TextTooLong: ProtoWriter.WriteInt32((int)4, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.H9K: ProtoWriter.WriteInt32((int)5, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.TemporaryChannel: ProtoWriter.WriteInt32((int)6, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.MissingCertificate: ProtoWriter.WriteInt32((int)7, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.UserName: ProtoWriter.WriteInt32((int)8, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.ChannelFull: ProtoWriter.WriteInt32((int)9, dest); break;
-        case global::MumbleProto.PermissionDenied.DenyType.NestingLimit: ProtoWriter.WriteInt32((int)10, dest); break;
-        default: ProtoWriter.ThrowEnumException(dest, (object)obj); break;
+        case global::MumbleProto.PermissionDenied.DenyType.Text: ProtoWriter.WriteInt32(0, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.Permission: ProtoWriter.WriteInt32(1, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.SuperUser: ProtoWriter.WriteInt32(2, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.ChannelName: ProtoWriter.WriteInt32(3, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.TextTooLong: ProtoWriter.WriteInt32(4, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.H9K: ProtoWriter.WriteInt32(5, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.TemporaryChannel: ProtoWriter.WriteInt32(6, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.MissingCertificate: ProtoWriter.WriteInt32(7, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.UserName: ProtoWriter.WriteInt32(8, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.ChannelFull: ProtoWriter.WriteInt32(9, dest); break;
+        case global::MumbleProto.PermissionDenied.DenyType.NestingLimit: ProtoWriter.WriteInt32(10, dest); break;
+        default: ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
 
@@ -1836,16 +1836,16 @@ public sealed class MumbleSerializer : TypeModel
             switch (value)
             {
             // None maps to 0. An explicitly set None is still written when flagged.
-            case global::MumbleProto.Reject.RejectType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::MumbleProto.Reject.RejectType.WrongVersion: ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::MumbleProto.Reject.RejectType.InvalidUsername: ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::MumbleProto.Reject.RejectType.WrongUserPW: ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::MumbleProto.Reject.RejectType.WrongServerPW: ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::MumbleProto.Reject.RejectType.UsernameInUse: ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::MumbleProto.Reject.RejectType.ServerFull: ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::MumbleProto.Reject.RejectType.NoCertificate: ProtoWriter.WriteInt32((int)7, dest); break;
-            case global::MumbleProto.Reject.RejectType.AuthenticatorFail: ProtoWriter.WriteInt32((int)8, dest); break;
-            default: ProtoWriter.ThrowEnumException(dest, (object)value); break;
+            case global::MumbleProto.Reject.RejectType.None: ProtoWriter.WriteInt32(0, dest); break;
+            case global::MumbleProto.Reject.RejectType.WrongVersion: ProtoWriter.WriteInt32(1, dest); break;
+            case global::MumbleProto.Reject.RejectType.InvalidUsername: ProtoWriter.WriteInt32(2, dest); break;
+            case global::MumbleProto.Reject.RejectType.WrongUserPW: ProtoWriter.WriteInt32(3, dest); break;
+            case global::MumbleProto.Reject.RejectType.WrongServerPW: ProtoWriter.WriteInt32(4, dest); break;
+            case global::MumbleProto.Reject.RejectType.UsernameInUse: ProtoWriter.WriteInt32(5, dest); break;
+            case global::MumbleProto.Reject.RejectType.ServerFull: ProtoWriter.WriteInt32(6, dest); break;
+            case global::MumbleProto.Reject.RejectType.NoCertificate: ProtoWriter.WriteInt32(7, dest); break;
+            case global::MumbleProto.Reject.RejectType.AuthenticatorFail: ProtoWriter.WriteInt32(8, dest); break;
+            default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         if(obj.reasonSpecified && obj.reason != null)        {
@@ -1888,16 +1888,16 @@ public sealed class MumbleSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-        case global::MumbleProto.Reject.RejectType.None: ProtoWriter.WriteInt32((int)0, dest); break;
-        case global::MumbleProto.Reject.RejectType.WrongVersion: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::MumbleProto.Reject.RejectType.InvalidUsername: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::MumbleProto.Reject.RejectType.WrongUserPW: ProtoWriter.WriteInt32((int)3, dest); break;
-        case global::MumbleProto.Reject.RejectType.WrongServerPW: ProtoWriter.WriteInt32((int)4, dest); break;
-        case global::MumbleProto.Reject.RejectType.UsernameInUse: ProtoWriter.WriteInt32((int)5, dest); break;
-        case global::MumbleProto.Reject.RejectType.ServerFull: ProtoWriter.WriteInt32((int)6, dest); break;
-        case global::MumbleProto.Reject.RejectType.NoCertificate: ProtoWriter.WriteInt32((int)7, dest); break;
-        case global::MumbleProto.Reject.RejectType.AuthenticatorFail: ProtoWriter.WriteInt32((int)8, dest); break;
-        default: ProtoWriter.ThrowEnumException(dest, (object)obj); break;
+        case global::MumbleProto.Reject.RejectType.None: ProtoWriter.WriteInt32(0, dest); break;
+        case global::MumbleProto.Reject.RejectType.WrongVersion: ProtoWriter.WriteInt32(1, dest); break;
+        case global::MumbleProto.Reject.RejectType.InvalidUsername: ProtoWriter.WriteInt32(2, dest); break;
+        case global::MumbleProto.Reject.RejectType.WrongUserPW: ProtoWriter.WriteInt32(3, dest); break;
+        case global::MumbleProto.Reject.RejectType.WrongServerPW: ProtoWriter.WriteInt32(4, dest); break;
+        case global::MumbleProto.Reject.RejectType.UsernameInUse: ProtoWriter.WriteInt32(5, dest); break;
+        case global::MumbleProto.Reject.RejectType.ServerFull: ProtoWriter.WriteInt32(6, dest); break;
+        case global::MumbleProto.Reject.RejectType.NoCertificate: ProtoWriter.WriteInt32(7, dest); break;
+        case global::MumbleProto.Reject.RejectType.AuthenticatorFail: ProtoWriter.WriteInt32(8, dest); break;
+        default: ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
 
