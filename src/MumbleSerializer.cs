@@ -187,7 +187,7 @@ public sealed class MumbleSerializer : TypeModel
             case 3:
                 {
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.ACL(), source);
-                    List<global::MumbleProto.ACL.ChanGroup> list = obj.groups; if(list == null) obj.groups = list = new System.Collections.Generic.List<global::MumbleProto.ACL.ChanGroup>();
+                    List<global::MumbleProto.ACL.ChanGroup> list = obj.groups; if(list == null) obj.groups = list = new List<global::MumbleProto.ACL.ChanGroup>();
                     // Remembers the field number, so the loop below stops at the first header with
                     // a different number.
                     int field = source.FieldNumber;
@@ -205,7 +205,7 @@ public sealed class MumbleSerializer : TypeModel
             case 4:
                 {
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.ACL(), source);
-                    List<global::MumbleProto.ACL.ChanACL> list = obj.acls; if(list == null) obj.acls = list = new System.Collections.Generic.List<global::MumbleProto.ACL.ChanACL>();
+                    List<global::MumbleProto.ACL.ChanACL> list = obj.acls; if(list == null) obj.acls = list = new List<global::MumbleProto.ACL.ChanACL>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -597,7 +597,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.Authenticate(), source);
                     // Tokens repeat under field 3 and are read one string per header. Consecutive
                     // headers with the same number are read in this one pass.
-                    List<string> list = obj.tokens; if(list == null) obj.tokens = list = new System.Collections.Generic.List<string>();
+                    List<string> list = obj.tokens; if(list == null) obj.tokens = list = new List<string>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -686,7 +686,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.BanList(), source);
                     // Bans repeat under field 1. Each one is read with a fresh, length-bounded
                     // sub-item.
-                    List<global::MumbleProto.BanList.BanEntry> list = obj.bans; if(list == null) obj.bans = list = new System.Collections.Generic.List<global::MumbleProto.BanList.BanEntry>();
+                    List<global::MumbleProto.BanList.BanEntry> list = obj.bans; if(list == null) obj.bans = list = new List<global::MumbleProto.BanList.BanEntry>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -1810,7 +1810,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.QueryUsers(), source);
                     // Names are read one string per header. Consecutive field 2 headers are
                     // consumed in one pass.
-                    List<string> list = obj.names; if(list == null) obj.names = list = new System.Collections.Generic.List<string>();
+                    List<string> list = obj.names; if(list == null) obj.names = list = new List<string>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -2494,7 +2494,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.UserList(), source);
                     // Users repeat under field 1. Each is read into a fresh instance bounded by
                     // its length prefix.
-                    List<global::MumbleProto.UserList.User> list = obj.users; if(list == null) obj.users = list = new System.Collections.Generic.List<global::MumbleProto.UserList.User>();
+                    List<global::MumbleProto.UserList.User> list = obj.users; if(list == null) obj.users = list = new List<global::MumbleProto.UserList.User>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -3016,7 +3016,7 @@ public sealed class MumbleSerializer : TypeModel
             case 3:
                 {
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.UserStats(), source);
-                    List<byte[]> list = obj.certificates; if(list == null) obj.certificates = list = new System.Collections.Generic.List<byte[]>();
+                    List<byte[]> list = obj.certificates; if(list == null) obj.certificates = list = new List<byte[]>();
                     int field = source.FieldNumber;
                     do
                     {
@@ -3033,14 +3033,14 @@ public sealed class MumbleSerializer : TypeModel
                     // The current from_client instance is passed in, so a repeated field 4 merges
                     // into one Stats rather than replacing it. The length prefix bounds that
                     // nested read.
-                    global::MumbleProto.UserStats.Stats newObj = obj.from_client; SubItemToken token = ProtoReader.StartSubItem(source); newObj = Read((global::MumbleProto.UserStats.Stats)newObj, source); ProtoReader.EndSubItem(token, source); if(newObj != null) obj.from_client = newObj;
+                    global::MumbleProto.UserStats.Stats newObj = obj.from_client; SubItemToken token = ProtoReader.StartSubItem(source); newObj = Read(newObj, source); ProtoReader.EndSubItem(token, source); if(newObj != null) obj.from_client = newObj;
                 }
                 continue;
             case 5:
                 if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.UserStats(), source);
                 {
                     // Merges a repeated field 5 into the existing from_server, like field 4.
-                    global::MumbleProto.UserStats.Stats newObj = obj.from_server; SubItemToken token = ProtoReader.StartSubItem(source); newObj = Read((global::MumbleProto.UserStats.Stats)newObj, source); ProtoReader.EndSubItem(token, source); if(newObj != null) obj.from_server = newObj;
+                    global::MumbleProto.UserStats.Stats newObj = obj.from_server; SubItemToken token = ProtoReader.StartSubItem(source); newObj = Read(newObj, source); ProtoReader.EndSubItem(token, source); if(newObj != null) obj.from_server = newObj;
                 }
                 continue;
             case 6:
@@ -3084,7 +3084,7 @@ public sealed class MumbleSerializer : TypeModel
                 {
                     // The existing version object is passed in, so a repeated field 12 merges
                     // rather than replaces.
-                    global::MumbleProto.Version newObj = obj.version; SubItemToken token = ProtoReader.StartSubItem(source); newObj = Read((global::MumbleProto.Version)newObj, source); ProtoReader.EndSubItem(token, source); if(newObj != null) obj.version = newObj;
+                    global::MumbleProto.Version newObj = obj.version; SubItemToken token = ProtoReader.StartSubItem(source); newObj = Read(newObj, source); ProtoReader.EndSubItem(token, source); if(newObj != null) obj.version = newObj;
                 }
                 continue;
             case 13:
@@ -3327,7 +3327,7 @@ public sealed class MumbleSerializer : TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new global::MumbleProto.VoiceTarget(), source);
                     // Targets repeat under field 2. Each is read into a fresh instance bounded by
                     // its length.
-                    List<global::MumbleProto.VoiceTarget.Target> list = obj.targets; if(list == null) obj.targets = list = new System.Collections.Generic.List<global::MumbleProto.VoiceTarget.Target>();
+                    List<global::MumbleProto.VoiceTarget.Target> list = obj.targets; if(list == null) obj.targets = list = new List<global::MumbleProto.VoiceTarget.Target>();
                     int field = source.FieldNumber;
                     do
                     {
